@@ -8,9 +8,16 @@ using System.Xml.Serialization;
 
 #region EDM Relationship Metadata
 
+[assembly: EdmSchemaAttribute()]
 [assembly: EdmRelationshipAttribute("aspnetdbModel", "FK__aspnet_Pa__Appli__5AEE82B9", "aspnet_Applications", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIDE.Models.aspnet_Applications), "aspnet_Paths", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIDE.Models.aspnet_Paths))]
 [assembly: EdmRelationshipAttribute("aspnetdbModel", "FK__aspnet_Pe__PathI__628FA481", "aspnet_PersonalizationAllUsers", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIDE.Models.aspnet_PersonalizationAllUsers), "aspnet_Paths", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIDE.Models.aspnet_Paths))]
 [assembly: EdmRelationshipAttribute("aspnetdbModel", "FK__aspnet_Pe__PathI__68487DD7", "aspnet_PersonalizationPerUser", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIDE.Models.aspnet_PersonalizationPerUser), "aspnet_Paths", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIDE.Models.aspnet_Paths))]
+[assembly: EdmRelationshipAttribute("aspnetdbModel", "FK__aspnet_Ro__Appli__440B1D61", "aspnet_Applications", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIDE.Models.aspnet_Applications), "aspnet_Roles", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIDE.Models.aspnet_Roles))]
+[assembly: EdmRelationshipAttribute("aspnetdbModel", "aspnet_UsersInRoles", "aspnet_Roles", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIDE.Models.aspnet_Roles), "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIDE.Models.aspnet_Users))]
+[assembly: EdmRelationshipAttribute("aspnetdbModel", "FK__aspnet_Pe__UserI__693CA210", "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIDE.Models.aspnet_Users), "aspnet_PersonalizationPerUser", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIDE.Models.aspnet_PersonalizationPerUser))]
+[assembly: EdmRelationshipAttribute("aspnetdbModel", "FK__aspnet_Pr__UserI__38996AB5", "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIDE.Models.aspnet_Users), "aspnet_Profile", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SIDE.Models.aspnet_Profile))]
+[assembly: EdmRelationshipAttribute("aspnetdbModel", "FK__aspnet_Me__Appli__21B6055D", "aspnet_Applications", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIDE.Models.aspnet_Applications), "aspnet_Membership", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIDE.Models.aspnet_Membership))]
+[assembly: EdmRelationshipAttribute("aspnetdbModel", "FK__aspnet_Us__Appli__0DAF0CB0", "aspnet_Applications", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SIDE.Models.aspnet_Applications), "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SIDE.Models.aspnet_Users))]
 
 #endregion
 

@@ -1,0 +1,25 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using Xunit;
+
+namespace CIEE.Tests
+{
+    public class ScreensTests
+    {
+        [Fact]
+        public void EachScreenIsCompiledToBaml()
+        {
+            var screens = Directory.GetFiles(Path.Combine(Server.Repo, "003_prototipov1Screens", "src"), "*.xaml")
+                .Select(xaml => "src/" + Path.GetFileNameWithoutExtension(xaml).ToLowerInvariant() + ".baml").OrderBy(name => name);
+            var assembly = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "prototipov1Screens.dll"));
+            using (var reader = new ResourceReader(assembly.GetManifestResourceStream("prototipov1Screens.g.resources")))
+            {
+                Assert.Equal(screens, reader.Cast<DictionaryEntry>().Select(entry => (string)entry.Key).OrderBy(name => name));
+            }
+        }
+    }
+}
