@@ -8,8 +8,6 @@ namespace CIEE
     {
         public static void RegisterRoutes(RouteCollection routes)
         {
-            routes.IgnoreRoute("{resource}.axd/{*pathInfo}");
-
             routes.MapRoute(
                 "Default",
                 "{controller}/{action}/{id}",
