@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Metadata.Edm;
 using System.Data.Objects.DataClasses;
 using SIDE.Models;
 using Xunit;
@@ -63,6 +64,12 @@ namespace CIEE.Tests
             Assert.Contains(perUser, path.aspnet_PersonalizationPerUser);
             Assert.Contains(perUser, Of(user).GetRelatedCollection<aspnet_PersonalizationPerUser>("aspnetdbModel.FK__aspnet_Pe__UserI__693CA210", "aspnet_PersonalizationPerUser"));
             Assert.Same(profile, Of(user).GetRelatedReference<aspnet_Profile>("aspnetdbModel.FK__aspnet_Pr__UserI__38996AB5", "aspnet_Profile").Value);
+
+            // a path may be saved without an all-users personalization record
+            var items = new ObjectItemCollection();
+            items.LoadFromAssembly(typeof(aspnet_Paths).Assembly);
+            var pathShared = items.GetItem<AssociationType>("aspnetdbModel.FK__aspnet_Pe__PathI__628FA481");
+            Assert.Equal(RelationshipMultiplicity.ZeroOrOne, pathShared.AssociationEndMembers["aspnet_PersonalizationAllUsers"].RelationshipMultiplicity);
         }
     }
 }
