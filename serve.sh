@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # Serves the CIEE web app: fastcgi-mono-server4 with nginx in front of it, both on 127.0.0.1.
-# Usage: [PORT=8080] ./serve.sh [application root, 001_CIEEControllers by default]
+# Usage: [PORT=8080] ./serve.sh [application root, CIEE by default]
 # FastCGI listens on PORT + 1. Stays in the foreground; stopping it stops both servers.
 set -eu
 here=$(cd "$(dirname "$0")" && pwd)
-root=$(cd "${1:-$here/001_CIEEControllers}" && pwd)
+root=$(cd "${1:-$here/CIEE}" && pwd)
 port=${PORT:-8080}
 fastcgi_port=$((port + 1))
 run=$(mktemp -d)

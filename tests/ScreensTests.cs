@@ -13,8 +13,8 @@ namespace CIEE.Tests
         [Fact]
         public void EachScreenIsCompiledToBaml()
         {
-            var screens = Directory.GetFiles(Path.Combine(Server.Repo, "003_prototipov1Screens", "src"), "*.xaml")
-                .Select(xaml => "src/" + Path.GetFileNameWithoutExtension(xaml).ToLowerInvariant() + ".baml").OrderBy(name => name);
+            var screens = Directory.GetFiles(Path.Combine(Server.Repo, "prototipov1Screens"), "*.xaml")
+                .Select(xaml => Path.GetFileNameWithoutExtension(xaml).ToLowerInvariant() + ".baml").OrderBy(name => name);
             var assembly = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "prototipov1Screens.dll"));
             using (var reader = new ResourceReader(assembly.GetManifestResourceStream("prototipov1Screens.g.resources")))
             {

@@ -16,7 +16,7 @@ namespace CIEE.Tests
         readonly Process process;
         readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) };
 
-        public Server() : this(Path.Combine(Repo, "001_CIEEControllers")) { }
+        public Server() : this(Path.Combine(Repo, "CIEE")) { }
 
         internal Server(string root)
         {
@@ -95,7 +95,7 @@ namespace CIEE.Tests
         public void FailingActionShowsTheErrorView()
         {
             var copy = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            var app = Path.Combine(Server.Repo, "001_CIEEControllers");
+            var app = Path.Combine(Server.Repo, "CIEE");
             foreach (var dir in Directory.GetDirectories(app, "*", SearchOption.AllDirectories))
                 Directory.CreateDirectory(dir.Replace(app, copy));
             foreach (var file in Directory.GetFiles(app, "*", SearchOption.AllDirectories))
