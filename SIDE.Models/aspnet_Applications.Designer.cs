@@ -4,8 +4,6 @@ using System.Data.Objects.DataClasses;
 
 namespace SIDE.Models
 {
-    #region EDM Property Info
-    #region EDM
     /// <summary>
     /// The EDM type representing an application (aspnet_Applications)
     /// </summary>
@@ -222,6 +220,5 @@ namespace SIDE.Models
         #endregion
     }
 }
-#endregion
 
-#endregion
+#pragma warning restore 1591
